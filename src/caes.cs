@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Web.UI;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -299,6 +300,294 @@ namespace GeneXus.Programs
          Gridcaes_caesasignadosContainer.AddRow(Gridcaes_caesasignadosRow);
       }
 
+      /// <summary>
+      /// The start: caes.aspx?MODE,EmpresaId,CAERucE,CAETCFE,CAESerie,CAEDNro gives the mode and the
+      /// range; a GET loads the installation rows, a post reads them back; both load the used
+      /// numbers, then the page is drawn.
+      /// </summary>
+      public override void webExecute( )
+      {
+         initialize( ) ;
+         Gx_mode = GetNextPar( ) ;
+         AV7EmpresaId = (long)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+         AV8CAERucE = (long)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+         AV9CAETCFE = (short)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+         AV10CAESerie = GetNextPar( ) ;
+         AV11CAEDNro = (int)(context.localUtil.CToN( GetNextPar( ), ",", "."));
+         A1EmpresaId = AV7EmpresaId ;
+         A141CAERucE = AV8CAERucE ;
+         A142CAETCFE = AV9CAETCFE ;
+         A143CAESerie = AV10CAESerie ;
+         A144CAEDNro = AV11CAEDNro ;
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            nRC_GXsfl_136 = (short)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_136"), ",", "."));
+            nGXsfl_136_idx = 0 ;
+            while ( nGXsfl_136_idx < nRC_GXsfl_136 )
+            {
+               ReadRow03112( ) ;
+               SendRow03112( ) ;
+            }
+            EndLevel0339( ) ;
+         }
+         else
+         {
+            /* Using cursor T00032 */
+            pr_default.execute(0, new Object[] {A1EmpresaId, A141CAERucE, A142CAETCFE, A143CAESerie, A144CAEDNro});
+            while ( (pr_default.getStatus(0) != 101) )
+            {
+               A388CAEEmpresaInstalacionId = T00032_A388CAEEmpresaInstalacionId[0];
+               A389CAEInstalacionDNumero = T00032_A389CAEInstalacionDNumero[0];
+               A390CAEInstalacionHNumero = T00032_A390CAEInstalacionHNumero[0];
+               A402CAEInstalacionUAS = T00032_A402CAEInstalacionUAS[0];
+               A412CAEInstalacionSincronizado = T00032_A412CAEInstalacionSincronizado[0];
+               n412CAEInstalacionSincronizado = T00032_n412CAEInstalacionSincronizado[0];
+               A610CAEInstalacionFechaHora = T00032_A610CAEInstalacionFechaHora[0];
+               n610CAEInstalacionFechaHora = T00032_n610CAEInstalacionFechaHora[0];
+               A611CAEInstalacionProcesoAlta = T00032_A611CAEInstalacionProcesoAlta[0];
+               n611CAEInstalacionProcesoAlta = T00032_n611CAEInstalacionProcesoAlta[0];
+               Z388CAEEmpresaInstalacionId = A388CAEEmpresaInstalacionId;
+               Z389CAEInstalacionDNumero = A389CAEInstalacionDNumero;
+               Z390CAEInstalacionHNumero = A390CAEInstalacionHNumero;
+               Z402CAEInstalacionUAS = A402CAEInstalacionUAS;
+               Z412CAEInstalacionSincronizado = A412CAEInstalacionSincronizado;
+               Z610CAEInstalacionFechaHora = A610CAEInstalacionFechaHora;
+               Z611CAEInstalacionProcesoAlta = A611CAEInstalacionProcesoAlta;
+               nRcdExists_112 = 1 ;
+               AddRow03112( ) ;
+               pr_default.readNext(0);
+            }
+            pr_default.close(0);
+         }
+         DisableAttributes0339( ) ;
+         ScanStart0339( ) ;
+         while ( RcdFound39 != 0 )
+         {
+            /* Using cursor T00033 */
+            pr_default.execute(1, new Object[] {A1EmpresaId, A141CAERucE, A142CAETCFE, A143CAESerie, A144CAEDNro, A151CAEUtilizadoFecha, A152CAEUtilizadoNro});
+            A153CAEUtilizadoEstado = T00033_A153CAEUtilizadoEstado[0];
+            A413CAEUtilizadoSincronizado = T00033_A413CAEUtilizadoSincronizado[0];
+            A541CAEUtilizadoTerminal = T00033_A541CAEUtilizadoTerminal[0];
+            Z151CAEUtilizadoFecha = A151CAEUtilizadoFecha;
+            Z152CAEUtilizadoNro = A152CAEUtilizadoNro;
+            Z153CAEUtilizadoEstado = A153CAEUtilizadoEstado;
+            Z413CAEUtilizadoSincronizado = A413CAEUtilizadoSincronizado;
+            Z541CAEUtilizadoTerminal = A541CAEUtilizadoTerminal;
+            nRcdExists_39 = 1 ;
+            AddRow0339( ) ;
+            ScanNext0339( ) ;
+         }
+         ScanEnd0339( ) ;
+         Draw( ) ;
+      }
+
+      /// <summary>
+      /// One page: a form that posts back to the same address, with the messages, both grids, the
+      /// hidden fields a post needs and the confirm button.
+      /// </summary>
+      protected void Draw( )
+      {
+         context.WriteHtmlText( "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>CAE</title></head><body><form id=\"MAINFORM\" method=\"post\">") ;
+         context.WriteHtmlText( "<h1>CAE "+System.Web.HttpUtility.HtmlEncode( AV7EmpresaId+" "+AV8CAERucE+" "+AV9CAETCFE+" "+StringUtil.RTrim( AV10CAESerie)+" "+AV11CAEDNro)+"</h1>") ;
+         context.WriteHtmlText( GX_msglist.ToHtml( )) ;
+         context.WriteHtmlText( Gridcaes_caesasignadosContainer.ToHtml( "Gridcaes_caesasignados", subGridcaes_caesasignados_Class, new String[] {"Instalación", "Desde", "Hasta", "UAS", "Sincronizado", "Fecha Hora de alta", "Proceso de alta"})) ;
+         context.WriteHtmlText( Gridcaes_caesutilizadosContainer.ToHtml( "Gridcaes_caesutilizados", subGridcaes_caesutilizados_Class, new String[] {"Fecha", "Número", "Estado", "Sincronizado", "Terminal"})) ;
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_136", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_136_idx), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+         context.WriteHtmlText( "<input type=\"submit\" name=\"BTNENTER\" value=\"Confirmar\"></form></body></html>") ;
+      }
+
+      public void initialize( )
+      {
+         Gridcaes_caesasignadosContainer = new GXWebGrid( ) ;
+         Gridcaes_caesutilizadosContainer = new GXWebGrid( ) ;
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.caes__default(),
+            new Object[][] {
+                new Object[] {
+               T00032_A388CAEEmpresaInstalacionId, T00032_A389CAEInstalacionDNumero, T00032_A390CAEInstalacionHNumero, T00032_A402CAEInstalacionUAS, T00032_A412CAEInstalacionSincronizado, T00032_n412CAEInstalacionSincronizado, T00032_A610CAEInstalacionFechaHora, T00032_n610CAEInstalacionFechaHora, T00032_A611CAEInstalacionProcesoAlta, T00032_n611CAEInstalacionProcesoAlta
+               }
+               , new Object[] {
+               T00033_A153CAEUtilizadoEstado, T00033_A413CAEUtilizadoSincronizado, T00033_A541CAEUtilizadoTerminal
+               }
+               , new Object[] {
+               T000330_A151CAEUtilizadoFecha, T000330_A152CAEUtilizadoNro
+               }
+            }
+         );
+      }
+
+      private short nRC_GXsfl_136 ;
+      private short nGXsfl_136_idx ;
+      private short nGXsfl_150_idx ;
+      private short RcdFound39 ;
+      private short AnyError ;
+      private short nRcdDeleted_112 ;
+      private short nRcdExists_112 ;
+      private short nIsMod_112 ;
+      private short nRcdDeleted_39 ;
+      private short nRcdExists_39 ;
+      private short nIsMod_39 ;
+      private short A142CAETCFE ;
+      private short AV9CAETCFE ;
+      private int A144CAEDNro ;
+      private int AV11CAEDNro ;
+      private int A152CAEUtilizadoNro ;
+      private int Z152CAEUtilizadoNro ;
+      private int A389CAEInstalacionDNumero ;
+      private int Z389CAEInstalacionDNumero ;
+      private int A390CAEInstalacionHNumero ;
+      private int Z390CAEInstalacionHNumero ;
+      private int A402CAEInstalacionUAS ;
+      private int Z402CAEInstalacionUAS ;
+      private int edtCAEEmpresaInstalacionId_Enabled = 1 ;
+      private int edtCAEInstalacionDNumero_Enabled = 1 ;
+      private int edtCAEInstalacionHNumero_Enabled = 1 ;
+      private int edtCAEInstalacionUAS_Enabled = 1 ;
+      private int edtCAEInstalacionFechaHora_Enabled = 1 ;
+      private int edtCAEInstalacionProcesoAlta_Enabled = 1 ;
+      private int edtCAEUtilizadoFecha_Enabled ;
+      private int edtCAEUtilizadoNro_Enabled ;
+      private int edtCAEUtilizadoEstado_Enabled ;
+      private int edtCAEUtilizadoTerminal_Enabled ;
+      private int subGridcaes_caesasignados_Backcolorstyle ;
+      private int subGridcaes_caesasignados_Backstyle ;
+      private int subGridcaes_caesasignados_Backcolor ;
+      private int subGridcaes_caesasignados_Allbackcolor ;
+      private int subGridcaes_caesutilizados_Backcolorstyle ;
+      private int subGridcaes_caesutilizados_Backstyle ;
+      private int subGridcaes_caesutilizados_Backcolor ;
+      private int subGridcaes_caesutilizados_Allbackcolor ;
+      private long A1EmpresaId ;
+      private long AV7EmpresaId ;
+      private long A141CAERucE ;
+      private long AV8CAERucE ;
+      private String Gx_mode ;
+      private String A143CAESerie ;
+      private String AV10CAESerie ;
+      private String GX_FocusControl = "" ;
+      private String TempTags ;
+      private String ClassString ;
+      private String StyleString ;
+      private String ROClassString ;
+      private String GXCCtl ;
+      private String sGXsfl_136_idx ;
+      private String sGXsfl_150_idx ;
+      private String subGridcaes_caesasignados_Class = "Grid" ;
+      private String subGridcaes_caesasignados_Linesclass ;
+      private String subGridcaes_caesutilizados_Class = "Grid" ;
+      private String subGridcaes_caesutilizados_Linesclass ;
+      private String A388CAEEmpresaInstalacionId ;
+      private String Z388CAEEmpresaInstalacionId ;
+      private String A611CAEInstalacionProcesoAlta ;
+      private String Z611CAEInstalacionProcesoAlta ;
+      private String A153CAEUtilizadoEstado ;
+      private String Z153CAEUtilizadoEstado ;
+      private String A541CAEUtilizadoTerminal ;
+      private String Z541CAEUtilizadoTerminal ;
+      private String edtCAEEmpresaInstalacionId_Internalname ;
+      private String edtCAEInstalacionDNumero_Internalname ;
+      private String edtCAEInstalacionHNumero_Internalname ;
+      private String edtCAEInstalacionUAS_Internalname ;
+      private String chkCAEInstalacionSincronizado_Internalname ;
+      private String edtCAEInstalacionFechaHora_Internalname ;
+      private String edtCAEInstalacionProcesoAlta_Internalname ;
+      private String edtCAEUtilizadoFecha_Internalname ;
+      private String edtCAEUtilizadoNro_Internalname ;
+      private String edtCAEUtilizadoEstado_Internalname ;
+      private String chkCAEUtilizadoSincronizado_Internalname ;
+      private String edtCAEUtilizadoTerminal_Internalname ;
+      private String edtCAEEmpresaInstalacionId_Jsonclick ;
+      private String edtCAEInstalacionDNumero_Jsonclick ;
+      private String edtCAEInstalacionHNumero_Jsonclick ;
+      private String edtCAEInstalacionUAS_Jsonclick ;
+      private String edtCAEInstalacionFechaHora_Jsonclick ;
+      private String edtCAEInstalacionProcesoAlta_Jsonclick ;
+      private String edtCAEUtilizadoFecha_Jsonclick ;
+      private String edtCAEUtilizadoNro_Jsonclick ;
+      private String edtCAEUtilizadoEstado_Jsonclick ;
+      private String edtCAEUtilizadoTerminal_Jsonclick ;
+      private DateTime A151CAEUtilizadoFecha ;
+      private DateTime Z151CAEUtilizadoFecha ;
+      private DateTime A610CAEInstalacionFechaHora ;
+      private DateTime Z610CAEInstalacionFechaHora ;
+      private bool wbErr ;
+      private bool A412CAEInstalacionSincronizado ;
+      private bool Z412CAEInstalacionSincronizado ;
+      private bool n412CAEInstalacionSincronizado ;
+      private bool n610CAEInstalacionFechaHora ;
+      private bool n611CAEInstalacionProcesoAlta ;
+      private bool A413CAEUtilizadoSincronizado ;
+      private bool Z413CAEUtilizadoSincronizado ;
+      private GXCheckbox chkCAEInstalacionSincronizado = new GXCheckbox( ) ;
+      private GXCheckbox chkCAEUtilizadoSincronizado = new GXCheckbox( ) ;
+      private GXWebRow Gridcaes_caesasignadosRow ;
+      private GXWebRow Gridcaes_caesutilizadosRow ;
+      private GXWebGrid Gridcaes_caesasignadosContainer ;
+      private GXWebGrid Gridcaes_caesutilizadosContainer ;
+      private DataStoreProvider pr_default ;
+      private String[] T00032_A388CAEEmpresaInstalacionId = new String[] {""} ;
+      private int[] T00032_A389CAEInstalacionDNumero = new int[1] ;
+      private int[] T00032_A390CAEInstalacionHNumero = new int[1] ;
+      private int[] T00032_A402CAEInstalacionUAS = new int[1] ;
+      private bool[] T00032_A412CAEInstalacionSincronizado = new bool[1] ;
+      private bool[] T00032_n412CAEInstalacionSincronizado = new bool[1] ;
+      private DateTime[] T00032_A610CAEInstalacionFechaHora = new DateTime[1] ;
+      private bool[] T00032_n610CAEInstalacionFechaHora = new bool[1] ;
+      private String[] T00032_A611CAEInstalacionProcesoAlta = new String[] {""} ;
+      private bool[] T00032_n611CAEInstalacionProcesoAlta = new bool[1] ;
+      private String[] T00033_A153CAEUtilizadoEstado = new String[] {""} ;
+      private bool[] T00033_A413CAEUtilizadoSincronizado = new bool[1] ;
+      private String[] T00033_A541CAEUtilizadoTerminal = new String[] {""} ;
+      private DateTime[] T000330_A151CAEUtilizadoFecha = new DateTime[1] ;
+      private int[] T000330_A152CAEUtilizadoNro = new int[1] ;
+   }
+
+   /// <summary>
+   /// The data helper of the page: its cursors over the tables of schema.sql, and the copy of each
+   /// fetched row into the buffers that the page hands the provider. Cursor 0 (T00032) is the
+   /// installation rows of the range, cursor 1 (T00033) one used number by its whole key, and
+   /// cursor 28 (T000330) the used numbers of the range.
+   /// </summary>
+   public class caes__default : IDataStoreHelper
+   {
+      public Cursor[] getCursors( )
+      {
+         return new Cursor[] {
+             new Cursor(0, "SELECT CAEEmpresaInstalacionId, CAEInstalacionDNumero, CAEInstalacionHNumero, CAEInstalacionUAS, CAEInstalacionSincronizado, CAEInstalacionFechaHora, CAEInstalacionProcesoAlta FROM CAEsAsignados WHERE EmpresaId = ? and CAERucE = ? and CAETCFE = ? and CAESerie = ? and CAEDNro = ? ORDER BY CAEEmpresaInstalacionId, CAEInstalacionDNumero")
+            ,new Cursor(1, "SELECT CAEUtilizadoEstado, CAEUtilizadoSincronizado, CAEUtilizadoTerminal FROM CAEsUtilizados WHERE EmpresaId = ? and CAERucE = ? and CAETCFE = ? and CAESerie = ? and CAEDNro = ? and CAEUtilizadoFecha = date(?) and CAEUtilizadoNro = ?")
+            ,new Cursor(28, "SELECT CAEUtilizadoFecha, CAEUtilizadoNro FROM CAEsUtilizados WHERE EmpresaId = ? and CAERucE = ? and CAETCFE = ? and CAESerie = ? and CAEDNro = ? ORDER BY CAEUtilizadoFecha, CAEUtilizadoNro")
+         };
+      }
+
+      public void getResults( int cursor ,
+                              IDataRecord rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((String[]) buf[0])[0] = rslt.GetString(0) ;
+                  ((int[]) buf[1])[0] = rslt.GetInt32(1) ;
+                  ((int[]) buf[2])[0] = rslt.GetInt32(2) ;
+                  ((int[]) buf[3])[0] = rslt.GetInt32(3) ;
+                  ((bool[]) buf[5])[0] = rslt.IsDBNull(4) ;
+                  ((bool[]) buf[4])[0] = !rslt.IsDBNull(4) && rslt.GetBoolean(4) ;
+                  ((bool[]) buf[7])[0] = rslt.IsDBNull(5) ;
+                  ((DateTime[]) buf[6])[0] = rslt.IsDBNull(5) ? DateTime.MinValue : rslt.GetDateTime(5) ;
+                  ((bool[]) buf[9])[0] = rslt.IsDBNull(6) ;
+                  ((String[]) buf[8])[0] = rslt.IsDBNull(6) ? "" : rslt.GetString(6) ;
+                  return;
+               case 1 :
+                  ((String[]) buf[0])[0] = rslt.GetString(0) ;
+                  ((bool[]) buf[1])[0] = !rslt.IsDBNull(1) && rslt.GetBoolean(1) ;
+                  ((String[]) buf[2])[0] = rslt.GetString(2) ;
+                  return;
+               case 28 :
+                  ((DateTime[]) buf[0])[0] = rslt.GetDateTime(0) ;
+                  ((int[]) buf[1])[0] = rslt.GetInt32(1) ;
+                  return;
+         }
+      }
    }
 
 }
