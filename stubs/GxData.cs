@@ -54,12 +54,17 @@ namespace GeneXus.Data
          }
       }
 
+      private Cursor Find( int cursor )
+      {
+         return Array.Find( cursors, x => x.Id == cursor) ;
+      }
+
       /* Runs the cursor with the values bound in order to its ? marks, and fetches the first row. */
       public void execute( int cursor ,
                            Object[] parms )
       {
          close( cursor) ;
-         Cursor c = Array.Find( cursors, x => x.Id == cursor) ;
+         Cursor c = Find( cursor) ;
          IDbCommand cmd = context.GetConnection( ).CreateCommand( ) ;
          cmd.CommandText = c.Stmt ;
          foreach ( Object parm in parms )
@@ -74,7 +79,7 @@ namespace GeneXus.Data
 
       public void readNext( int cursor )
       {
-         Cursor c = Array.Find( cursors, x => x.Id == cursor) ;
+         Cursor c = Find( cursor) ;
          c.Status = c.Reader.Read( ) ? 0 : 101 ;
          if ( c.Status == 0 )
          {
@@ -85,12 +90,12 @@ namespace GeneXus.Data
       /* 101 when the last fetch found no row. */
       public int getStatus( int cursor )
       {
-         return Array.Find( cursors, x => x.Id == cursor).Status ;
+         return Find( cursor).Status ;
       }
 
       public void close( int cursor )
       {
-         Cursor c = Array.Find( cursors, x => x.Id == cursor) ;
+         Cursor c = Find( cursor) ;
          if ( c != null && c.Reader != null )
          {
             c.Reader.Close( ) ;

@@ -239,7 +239,7 @@ namespace GeneXus.Utils
    public class LocalUtil
    {
       private static CultureInfo culture = DMYCulture( ) ;
-      private static String[] dateTimeFormats = new String[] {"d/M/yy H:m", "d/M/yyyy H:m:s", "d/M/yy", "d/M/yyyy"} ;
+      private static String[] dateTimeFormats = new String[] {"d/M/yy H:m", "d/M/yyyy H:m:s"} ;
 
       private static CultureInfo DMYCulture( )
       {
