@@ -68,7 +68,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0339( )
       {
-         pr_default.close(1);
+         pr_default.close(28);
       }
 
       protected void AfterConfirm0339( )
@@ -368,6 +368,7 @@ namespace GeneXus.Programs
             A153CAEUtilizadoEstado = T00033_A153CAEUtilizadoEstado[0];
             A413CAEUtilizadoSincronizado = T00033_A413CAEUtilizadoSincronizado[0];
             A541CAEUtilizadoTerminal = T00033_A541CAEUtilizadoTerminal[0];
+            pr_default.close(1);
             Z151CAEUtilizadoFecha = A151CAEUtilizadoFecha;
             Z152CAEUtilizadoNro = A152CAEUtilizadoNro;
             Z153CAEUtilizadoEstado = A153CAEUtilizadoEstado;

@@ -59,7 +59,8 @@ namespace GeneXus.Data
          return Array.Find( cursors, x => x.Id == cursor) ;
       }
 
-      /* Runs the cursor with the values bound in order to its ? marks, and fetches the first row. */
+      /* Runs the cursor with the values bound in order to its ? marks, and fetches the first row; the
+         command goes when its reader is closed, so a cursor that is not closed keeps the database open. */
       public void execute( int cursor ,
                            Object[] parms )
       {
@@ -74,6 +75,7 @@ namespace GeneXus.Data
             cmd.Parameters.Add( p) ;
          }
          c.Reader = cmd.ExecuteReader( ) ;
+         cmd.Dispose( ) ;
          readNext( cursor) ;
       }
 

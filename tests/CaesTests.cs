@@ -68,6 +68,15 @@ public class Host : IDisposable
       return client.UploadString( url + page, form.ToString( )) ;
    }
 
+   /* How many files the running processes hold open on the database. */
+   public int OpenHandles( )
+   {
+      Process find = Process.Start( new ProcessStartInfo( "find", "/proc -maxdepth 3 -path /proc/*/fd/* -lname \"" + db + "\"") { UseShellExecute = false, RedirectStandardOutput = true }) ;
+      String files = find.StandardOutput.ReadToEnd( ) ;
+      find.WaitForExit( ) ;
+      return files.Split( new char[] {'\n'}, StringSplitOptions.RemoveEmptyEntries).Length ;
+   }
+
    public void Dispose( )
    {
       Process.Start( "kill", start.Id.ToString( )).WaitForExit( ) ;
@@ -129,6 +138,7 @@ public class CaesTests : IClassFixture<Host>
       Assert.Equal( 8, Regex.Matches( grid, "type=\"text\"[^>]* readonly>").Count) ;
       Assert.DoesNotContain( "_0003", grid) ;
       Assert.DoesNotContain( "OTRA", grid) ;
+      Assert.Equal( 0, host.OpenHandles( )) ;
    }
 
    [Fact]
