@@ -167,7 +167,7 @@ namespace GeneXus.Programs
                subGridcaes_caesasignados_Linesclass = subGridcaes_caesasignados_Class+"Odd";
             }
             // Header style sets a white background for every row, with no alternation.
-            subGridcaes_caesasignados_Backcolor = (int)(0xFFFFFF);
+            subGridcaes_caesasignados_Backcolor = 0xFFFFFF;
          }
          else if ( subGridcaes_caesasignados_Backcolorstyle == 3 )
          {
@@ -175,9 +175,9 @@ namespace GeneXus.Programs
             subGridcaes_caesasignados_Backstyle = 1;
             // Report style alternates by row number: even rows get back color 0x0 and the "Even"
             // class, odd rows get 0xFFFFFF and "Odd". Row 1 is therefore odd.
-            if ( ((int)((nGXsfl_136_idx) % (2))) == 0 )
+            if ( ( nGXsfl_136_idx % 2 ) == 0 )
             {
-               subGridcaes_caesasignados_Backcolor = (int)(0x0);
+               subGridcaes_caesasignados_Backcolor = 0x0;
                if ( StringUtil.StrCmp(subGridcaes_caesasignados_Class, "") != 0 )
                {
                   subGridcaes_caesasignados_Linesclass = subGridcaes_caesasignados_Class+"Even";
@@ -185,7 +185,7 @@ namespace GeneXus.Programs
             }
             else
             {
-               subGridcaes_caesasignados_Backcolor = (int)(0xFFFFFF);
+               subGridcaes_caesasignados_Backcolor = 0xFFFFFF;
                if ( StringUtil.StrCmp(subGridcaes_caesasignados_Class, "") != 0 )
                {
                   subGridcaes_caesasignados_Linesclass = subGridcaes_caesasignados_Class+"Odd";
@@ -201,42 +201,42 @@ namespace GeneXus.Programs
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEEmpresaInstalacionId_Internalname,StringUtil.RTrim( A388CAEEmpresaInstalacionId),(string)"",(string)TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(137);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEEmpresaInstalacionId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEEmpresaInstalacionId_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)200,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEEmpresaInstalacionId_Internalname,StringUtil.RTrim( A388CAEEmpresaInstalacionId),"",TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(137);\"","","","","","",edtCAEEmpresaInstalacionId_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEEmpresaInstalacionId_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)200,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)-1,true,"","left"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 138,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEInstalacionDNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A389CAEInstalacionDNumero), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A389CAEInstalacionDNumero), "ZZZZZZ9")),(string)TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(138);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEInstalacionDNumero_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEInstalacionDNumero_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionDNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A389CAEInstalacionDNumero), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A389CAEInstalacionDNumero), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(138);\"","","","","","",edtCAEInstalacionDNumero_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionDNumero_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 139,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEInstalacionHNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A390CAEInstalacionHNumero), 7, 0, ",", "")),((edtCAEInstalacionHNumero_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A390CAEInstalacionHNumero), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A390CAEInstalacionHNumero), "ZZZZZZ9")),(string)TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(139);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEInstalacionHNumero_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEInstalacionHNumero_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionHNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A390CAEInstalacionHNumero), 7, 0, ",", "")),((edtCAEInstalacionHNumero_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A390CAEInstalacionHNumero), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A390CAEInstalacionHNumero), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(139);\"","","","","","",edtCAEInstalacionHNumero_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionHNumero_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 140,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEInstalacionUAS_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A402CAEInstalacionUAS), 7, 0, ",", "")),((edtCAEInstalacionUAS_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A402CAEInstalacionUAS), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A402CAEInstalacionUAS), "ZZZZZZ9")),(string)TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(140);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEInstalacionUAS_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEInstalacionUAS_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionUAS_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A402CAEInstalacionUAS), 7, 0, ",", "")),((edtCAEInstalacionUAS_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A402CAEInstalacionUAS), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A402CAEInstalacionUAS), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(140);\"","","","","","",edtCAEInstalacionUAS_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionUAS_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 141,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(string)chkCAEInstalacionSincronizado_Internalname,StringUtil.BoolToStr( A412CAEInstalacionSincronizado),(string)"",(short)-1,chkCAEInstalacionSincronizado.Enabled,(string)"true",(string)"",(string)StyleString,(string)ClassString,(string)TempTags+" onclick=\"gx.fn.checkboxClick(141, this, 'true', 'false');gx.evt.onchange(this);\"  onblur=\";gx.evt.onblur(141);\""});
+         Gridcaes_caesasignadosRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkCAEInstalacionSincronizado_Internalname,StringUtil.BoolToStr( A412CAEInstalacionSincronizado),"",(short)-1,chkCAEInstalacionSincronizado.Enabled,"true","",StyleString,ClassString,TempTags+" onclick=\"gx.fn.checkboxClick(141, this, 'true', 'false');gx.evt.onchange(this);\"  onblur=\";gx.evt.onblur(141);\""});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 142,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEInstalacionFechaHora_Internalname,context.localUtil.Format(A610CAEInstalacionFechaHora, "99/99/99 99:99"),context.localUtil.Format( A610CAEInstalacionFechaHora, "99/99/99 99:99"),(string)TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onblur(142);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEInstalacionFechaHora_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEInstalacionFechaHora_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)14,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionFechaHora_Internalname,context.localUtil.Format(A610CAEInstalacionFechaHora, "99/99/99 99:99"),context.localUtil.Format( A610CAEInstalacionFechaHora, "99/99/99 99:99"),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onblur(142);\"","","","","","",edtCAEInstalacionFechaHora_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionFechaHora_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)14,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 143,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEInstalacionProcesoAlta_Internalname,StringUtil.RTrim( A611CAEInstalacionProcesoAlta),(string)"",(string)TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(143);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEInstalacionProcesoAlta_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEInstalacionProcesoAlta_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionProcesoAlta_Internalname,StringUtil.RTrim( A611CAEInstalacionProcesoAlta),"",TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(143);\"","","","","","",edtCAEInstalacionProcesoAlta_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionProcesoAlta_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)-1,true,"","left"});
          // Opens the row context: the hidden fields sent until the matching call with null belong
          // to this row in an Ajax response. Fields written after that call would not be attached
          // to the row.

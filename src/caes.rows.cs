@@ -49,7 +49,7 @@ namespace GeneXus.Programs
          // The accepted range is 0 to 9999999, the seven digits the numeric fields allow. A value
          // outside it adds a message, sets AnyError, moves focus to the field and stores 0. It
          // does not stop the rest of the row from being read.
-         if ( ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) ) )
+         if ( ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", ".") < 0) ) || ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionDNumero_Internalname), ",", ".") > 9999999) ) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CAEINSTALACIONDNUMERO");
             AnyError = 1;
@@ -66,7 +66,7 @@ namespace GeneXus.Programs
          }
          // Same range rule and error handling as the first number field, applied to the second
          // number.
-         if ( ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) ) )
+         if ( ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", ".") < 0) ) || ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", ".") > 9999999) ) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CAEINSTALACIONHNUMERO");
             AnyError = 1;
@@ -80,7 +80,7 @@ namespace GeneXus.Programs
             A390CAEInstalacionHNumero = (int)(context.localUtil.CToN( cgiGet( edtCAEInstalacionHNumero_Internalname), ",", "."));
          }
          // Same range rule and error handling, applied to the UAS field.
-         if ( ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionUAS_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionUAS_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) ) )
+         if ( ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionUAS_Internalname), ",", ".") < 0) ) || ( ( context.localUtil.CToN( cgiGet( edtCAEInstalacionUAS_Internalname), ",", ".") > 9999999) ) )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "CAEINSTALACIONUAS");
             AnyError = 1;
@@ -216,7 +216,7 @@ namespace GeneXus.Programs
             {
                subGridcaes_caesutilizados_Linesclass = subGridcaes_caesutilizados_Class+"Odd";
             }
-            subGridcaes_caesutilizados_Backcolor = (int)(0xFFFFFF);
+            subGridcaes_caesutilizados_Backcolor = 0xFFFFFF;
          }
          else if ( subGridcaes_caesutilizados_Backcolorstyle == 3 )
          {
@@ -225,7 +225,7 @@ namespace GeneXus.Programs
             // gets the white background and the "Odd" class.
             if ( ( nGXsfl_150_idx % 2 ) == 0 )
             {
-               subGridcaes_caesutilizados_Backcolor = (int)(0x0);
+               subGridcaes_caesutilizados_Backcolor = 0x0;
                if ( StringUtil.StrCmp(subGridcaes_caesutilizados_Class, "") != 0 )
                {
                   subGridcaes_caesutilizados_Linesclass = subGridcaes_caesutilizados_Class+"Even";
@@ -233,7 +233,7 @@ namespace GeneXus.Programs
             }
             else
             {
-               subGridcaes_caesutilizados_Backcolor = (int)(0xFFFFFF);
+               subGridcaes_caesutilizados_Backcolor = 0xFFFFFF;
                if ( StringUtil.StrCmp(subGridcaes_caesutilizados_Class, "") != 0 )
                {
                   subGridcaes_caesutilizados_Linesclass = subGridcaes_caesutilizados_Class+"Odd";
@@ -247,28 +247,28 @@ namespace GeneXus.Programs
          StyleString = "";
          ROClassString = ClassString;
          // Dates are shown with the "99/99/99" picture and checked on blur as day-month-year.
-         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEUtilizadoFecha_Internalname,context.localUtil.Format(A151CAEUtilizadoFecha, "99/99/99"),context.localUtil.Format( A151CAEUtilizadoFecha, "99/99/99"),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.date.valid_date(this, 8,'DMY',0,24,'spa',false,0);;gx.evt.onblur(151);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEUtilizadoFecha_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEUtilizadoFecha_Enabled,(short)1,(string)"text",(string)"",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoFecha_Internalname,context.localUtil.Format(A151CAEUtilizadoFecha, "99/99/99"),context.localUtil.Format( A151CAEUtilizadoFecha, "99/99/99"),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.date.valid_date(this, 8,'DMY',0,24,'spa',false,0);;gx.evt.onblur(151);\"","","","","","",edtCAEUtilizadoFecha_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoFecha_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_150_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 152,'',false,'" + sGXsfl_150_idx + "',150)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          // The number is written with seven digits and no thousands separator, then left-trimmed.
          // For example, 42 is shown as "42" and 1234567 keeps all seven digits.
-         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEUtilizadoNro_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A152CAEUtilizadoNro), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A152CAEUtilizadoNro), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(152);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEUtilizadoNro_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEUtilizadoNro_Enabled,(short)1,(string)"text",(string)"",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoNro_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A152CAEUtilizadoNro), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A152CAEUtilizadoNro), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(152);\"","","","","","",edtCAEUtilizadoNro_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoNro_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_150_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 153,'',false,'" + sGXsfl_150_idx + "',150)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEUtilizadoEstado_Internalname,StringUtil.RTrim( A153CAEUtilizadoEstado),(string)"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(153);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEUtilizadoEstado_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEUtilizadoEstado_Enabled,(short)0,(string)"text",(string)"",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoEstado_Internalname,StringUtil.RTrim( A153CAEUtilizadoEstado),"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(153);\"","","","","","",edtCAEUtilizadoEstado_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoEstado_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)-1,true,"","left"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_150_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 154,'',false,'" + sGXsfl_150_idx + "',150)\"";
          ClassString = "Attribute";
          StyleString = "";
-         Gridcaes_caesutilizadosRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(string)chkCAEUtilizadoSincronizado_Internalname,StringUtil.BoolToStr( A413CAEUtilizadoSincronizado),"",(short)-1,chkCAEUtilizadoSincronizado.Enabled,"true","",(string)StyleString,(string)ClassString,TempTags+" onclick=\"gx.fn.checkboxClick(154, this, 'true', 'false');gx.evt.onchange(this);\" "+" onblur=\""+";gx.evt.onblur(154);\""});
+         Gridcaes_caesutilizadosRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkCAEUtilizadoSincronizado_Internalname,StringUtil.BoolToStr( A413CAEUtilizadoSincronizado),"",(short)-1,chkCAEUtilizadoSincronizado.Enabled,"true","",StyleString,ClassString,TempTags+" onclick=\"gx.fn.checkboxClick(154, this, 'true', 'false');gx.evt.onchange(this);\" "+" onblur=\""+";gx.evt.onblur(154);\""});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_150_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 155,'',false,'" + sGXsfl_150_idx + "',150)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
-         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCAEUtilizadoTerminal_Internalname,StringUtil.RTrim( A541CAEUtilizadoTerminal),(string)"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(155);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCAEUtilizadoTerminal_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCAEUtilizadoTerminal_Enabled,(short)0,(string)"text",(string)"",(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoTerminal_Internalname,StringUtil.RTrim( A541CAEUtilizadoTerminal),"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(155);\"","","","","","",edtCAEUtilizadoTerminal_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoTerminal_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)-1,true,"","left"});
          // Hidden fields written between this call and the call with null are grouped with this
          // row in an Ajax response.
          context.httpAjaxContext.ajax_sending_grid_row(Gridcaes_caesutilizadosRow);
