@@ -118,7 +118,7 @@ namespace GeneXus.Programs
          // Row suffix is the 1-based row number left-padded to four digits, so row 7 gives "0007"
          // and every control in that row gets names such as "CAEINSTALACIONDNUMERO_0007". The
          // counter is incremented first, so the first row sent is "0001".
-         sGXsfl_136_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_136_idx), 4, 0)), 4, "0");
+         sGXsfl_136_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( nGXsfl_136_idx, 4, 0)), 4, "0");
          edtCAEEmpresaInstalacionId_Internalname = "CAEEMPRESAINSTALACIONID_"+sGXsfl_136_idx ;
          edtCAEInstalacionDNumero_Internalname = "CAEINSTALACIONDNUMERO_"+sGXsfl_136_idx ;
          edtCAEInstalacionHNumero_Internalname = "CAEINSTALACIONHNUMERO_"+sGXsfl_136_idx ;
@@ -207,19 +207,19 @@ namespace GeneXus.Programs
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionDNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A389CAEInstalacionDNumero), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A389CAEInstalacionDNumero), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(138);\"","","","","","",edtCAEInstalacionDNumero_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionDNumero_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionDNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( A389CAEInstalacionDNumero, 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( A389CAEInstalacionDNumero, "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(138);\"","","","","","",edtCAEInstalacionDNumero_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionDNumero_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 139,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionHNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A390CAEInstalacionHNumero), 7, 0, ",", "")),((edtCAEInstalacionHNumero_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A390CAEInstalacionHNumero), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A390CAEInstalacionHNumero), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(139);\"","","","","","",edtCAEInstalacionHNumero_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionHNumero_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionHNumero_Internalname,StringUtil.LTrim( StringUtil.NToC( A390CAEInstalacionHNumero, 7, 0, ",", "")),((edtCAEInstalacionHNumero_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A390CAEInstalacionHNumero, "ZZZZZZ9")) : context.localUtil.Format( A390CAEInstalacionHNumero, "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(139);\"","","","","","",edtCAEInstalacionHNumero_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionHNumero_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 140,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionUAS_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A402CAEInstalacionUAS), 7, 0, ",", "")),((edtCAEInstalacionUAS_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A402CAEInstalacionUAS), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A402CAEInstalacionUAS), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(140);\"","","","","","",edtCAEInstalacionUAS_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionUAS_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
+         Gridcaes_caesasignadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEInstalacionUAS_Internalname,StringUtil.LTrim( StringUtil.NToC( A402CAEInstalacionUAS, 7, 0, ",", "")),((edtCAEInstalacionUAS_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A402CAEInstalacionUAS, "ZZZZZZ9")) : context.localUtil.Format( A402CAEInstalacionUAS, "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(140);\"","","","","","",edtCAEInstalacionUAS_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEInstalacionUAS_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_112_" + sGXsfl_136_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 141,'',false,'" + sGXsfl_136_idx + "',136)\"";
          ClassString = "Attribute";
          StyleString = "";
@@ -247,15 +247,15 @@ namespace GeneXus.Programs
          GXCCtl = "Z388CAEEmpresaInstalacionId_" + sGXsfl_136_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z388CAEEmpresaInstalacionId));
          GXCCtl = "Z389CAEInstalacionDNumero_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z389CAEInstalacionDNumero), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z389CAEInstalacionDNumero, 7, 0, ",", "")));
          GXCCtl = "Z610CAEInstalacionFechaHora_" + sGXsfl_136_idx;
          // The date-time is written with 10 date characters and 8 time characters, which is wider
          // than the "99/99/99 99:99" display in the visible cell.
          GxWebStd.gx_hidden_field( context, GXCCtl, context.localUtil.TToC( Z610CAEInstalacionFechaHora, 10, 8, 0, 0, "/", ":", " "));
          GXCCtl = "Z390CAEInstalacionHNumero_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z390CAEInstalacionHNumero), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z390CAEInstalacionHNumero, 7, 0, ",", "")));
          GXCCtl = "Z402CAEInstalacionUAS_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z402CAEInstalacionUAS), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z402CAEInstalacionUAS, 7, 0, ",", "")));
          GXCCtl = "Z412CAEInstalacionSincronizado_" + sGXsfl_136_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.BoolToStr( Z412CAEInstalacionSincronizado));
          GXCCtl = "Z611CAEInstalacionProcesoAlta_" + sGXsfl_136_idx;
@@ -264,11 +264,11 @@ namespace GeneXus.Programs
          // row's status survives the post-back. nIsMod_112 is the field the client handlers set to
          // 1.
          GXCCtl = "nRcdDeleted_112_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_112), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_112, 4, 0, ",", "")));
          GXCCtl = "nRcdExists_112_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_112), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nRcdExists_112, 4, 0, ",", "")));
          GXCCtl = "nIsMod_112_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_112), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nIsMod_112, 4, 0, ",", "")));
          // Mode and the parent range key (company, RUC, CFE type, series, starting number) are
          // repeated under every row's suffix. This lets each row be handled on its own during
          // post-back. The widths used here (18, 12, 3 and 7 digits) set how large a key value can
@@ -276,24 +276,24 @@ namespace GeneXus.Programs
          GXCCtl = "vMODE_" + sGXsfl_136_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Gx_mode));
          GXCCtl = "vEMPRESAID_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV7EmpresaId), 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV7EmpresaId, 18, 0, ",", "")));
          GXCCtl = "vCAERUCE_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8CAERucE), 12, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV8CAERucE, 12, 0, ",", "")));
          GXCCtl = "vCAETCFE_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9CAETCFE), 3, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV9CAETCFE, 3, 0, ",", "")));
          GXCCtl = "vCAESERIE_" + sGXsfl_136_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( AV10CAESerie));
          GXCCtl = "vCAEDNRO_" + sGXsfl_136_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11CAEDNro), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV11CAEDNro, 7, 0, ",", "")));
          // Each column's enabled state is sent per row so the client knows which cells of this row
          // accept input.
-         GxWebStd.gx_hidden_field( context, "CAEEMPRESAINSTALACIONID_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEEmpresaInstalacionId_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONDNUMERO_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionDNumero_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONHNUMERO_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionHNumero_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONUAS_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionUAS_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONSINCRONIZADO_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(chkCAEInstalacionSincronizado.Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONFECHAHORA_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionFechaHora_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONPROCESOALTA_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEInstalacionProcesoAlta_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEEMPRESAINSTALACIONID_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEEmpresaInstalacionId_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONDNUMERO_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionDNumero_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONHNUMERO_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionHNumero_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONUAS_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionUAS_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONSINCRONIZADO_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( chkCAEInstalacionSincronizado.Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONFECHAHORA_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionFechaHora_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEINSTALACIONPROCESOALTA_"+sGXsfl_136_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEInstalacionProcesoAlta_Enabled, 5, 0, ".", "")));
          // Ends the row context opened above; the row itself is added to the container only after
          // its hidden fields are written.
          context.httpAjaxContext.ajax_sending_grid_row(null);
@@ -393,7 +393,7 @@ namespace GeneXus.Programs
          context.WriteHtmlText( GX_msglist.ToHtml( )) ;
          context.WriteHtmlText( Gridcaes_caesasignadosContainer.ToHtml( "Gridcaes_caesasignados", subGridcaes_caesasignados_Class, new String[] {"Instalación", "Desde", "Hasta", "UAS", "Sincronizado", "Fecha Hora de alta", "Proceso de alta"})) ;
          context.WriteHtmlText( Gridcaes_caesutilizadosContainer.ToHtml( "Gridcaes_caesutilizados", subGridcaes_caesutilizados_Class, new String[] {"Fecha", "Número", "Estado", "Sincronizado", "Terminal"})) ;
-         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_136", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_136_idx), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_136", StringUtil.LTrim( StringUtil.NToC( nGXsfl_136_idx, 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
          context.WriteHtmlText( "<input type=\"submit\" name=\"BTNENTER\" value=\"Confirmar\"></form></body></html>") ;
       }

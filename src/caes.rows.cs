@@ -28,7 +28,7 @@ namespace GeneXus.Programs
          // The suffix is the index left-padded with zeros to four digits, for example 7 becomes
          // "0007" and 123 becomes "0123". The control names below join the base name to this
          // suffix.
-         sGXsfl_136_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_136_idx), 4, 0), 4, "0");
+         sGXsfl_136_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_136_idx, 4, 0), 4, "0");
          edtCAEEmpresaInstalacionId_Internalname = "CAEEMPRESAINSTALACIONID_"+sGXsfl_136_idx ;
          edtCAEInstalacionDNumero_Internalname = "CAEINSTALACIONDNUMERO_"+sGXsfl_136_idx ;
          edtCAEInstalacionHNumero_Internalname = "CAEINSTALACIONHNUMERO_"+sGXsfl_136_idx ;
@@ -177,7 +177,7 @@ namespace GeneXus.Programs
          nGXsfl_150_idx = (short)(nGXsfl_150_idx+1);
          // Uses the same four-digit zero padding as the other grid, so the 12th row gets suffix
          // "0012".
-         sGXsfl_150_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_150_idx), 4, 0), 4, "0");
+         sGXsfl_150_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_150_idx, 4, 0), 4, "0");
          edtCAEUtilizadoFecha_Internalname = "CAEUTILIZADOFECHA_"+sGXsfl_150_idx ;
          edtCAEUtilizadoNro_Internalname = "CAEUTILIZADONRO_"+sGXsfl_150_idx ;
          edtCAEUtilizadoEstado_Internalname = "CAEUTILIZADOESTADO_"+sGXsfl_150_idx ;
@@ -254,7 +254,7 @@ namespace GeneXus.Programs
          ROClassString = ClassString;
          // The number is written with seven digits and no thousands separator, then left-trimmed.
          // For example, 42 is shown as "42" and 1234567 keeps all seven digits.
-         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoNro_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A152CAEUtilizadoNro), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A152CAEUtilizadoNro), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(152);\"","","","","","",edtCAEUtilizadoNro_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoNro_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)0,true,"","right"});
+         Gridcaes_caesutilizadosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCAEUtilizadoNro_Internalname,StringUtil.LTrim( StringUtil.NToC( A152CAEUtilizadoNro, 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( A152CAEUtilizadoNro, "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(152);\"","","","","","",edtCAEUtilizadoNro_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCAEUtilizadoNro_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)150,(short)1,(short)-1,(short)0,true,"","right"});
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_39_" + sGXsfl_150_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 153,'',false,'" + sGXsfl_150_idx + "',150)\"";
          ClassString = "Attribute";
          StyleString = "";
@@ -277,7 +277,7 @@ namespace GeneXus.Programs
          // reads them back as the row's original values.
          GxWebStd.gx_hidden_field( context, GXCCtl, context.localUtil.DToC( Z151CAEUtilizadoFecha, 0, "/"));
          GXCCtl = "Z152CAEUtilizadoNro_" + sGXsfl_150_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z152CAEUtilizadoNro), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z152CAEUtilizadoNro, 7, 0, ",", "")));
          GXCCtl = "Z153CAEUtilizadoEstado_" + sGXsfl_150_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z153CAEUtilizadoEstado));
          GXCCtl = "Z413CAEUtilizadoSincronizado_" + sGXsfl_150_idx;
@@ -287,32 +287,32 @@ namespace GeneXus.Programs
          // The record-state fields go out as four-digit integers with no separator, so the next
          // post can read them back as shorts.
          GXCCtl = "nRcdDeleted_39_" + sGXsfl_150_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_39), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nRcdDeleted_39, 4, 0, ",", "")));
          GXCCtl = "nRcdExists_39_" + sGXsfl_150_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_39), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nRcdExists_39, 4, 0, ",", "")));
          GXCCtl = "nIsMod_39_" + sGXsfl_150_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_39), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( nIsMod_39, 4, 0, ",", "")));
          GXCCtl = "vMODE_" + sGXsfl_150_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Gx_mode));
          GXCCtl = "vEMPRESAID_" + sGXsfl_150_idx;
          // The widths follow each type: 18 digits for the long company id, 12 for the RUC, 3 for
          // the CFE type and 7 for the start number, all left-trimmed.
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV7EmpresaId), 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV7EmpresaId, 18, 0, ",", "")));
          GXCCtl = "vCAERUCE_" + sGXsfl_150_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8CAERucE), 12, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV8CAERucE, 12, 0, ",", "")));
          GXCCtl = "vCAETCFE_" + sGXsfl_150_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9CAETCFE), 3, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV9CAETCFE, 3, 0, ",", "")));
          GXCCtl = "vCAESERIE_" + sGXsfl_150_idx;
          GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( AV10CAESerie));
          GXCCtl = "vCAEDNRO_" + sGXsfl_150_idx;
-         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11CAEDNro), 7, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.LTrim( StringUtil.NToC( AV11CAEDNro, 7, 0, ",", "")));
          // The enabled states are written here so that the next post can restore them when it
          // reads the row.
-         GxWebStd.gx_hidden_field( context, "CAEUTILIZADOFECHA_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoFecha_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEUTILIZADONRO_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoNro_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEUTILIZADOESTADO_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoEstado_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEUTILIZADOSINCRONIZADO_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(chkCAEUtilizadoSincronizado.Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "CAEUTILIZADOTERMINAL_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCAEUtilizadoTerminal_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEUTILIZADOFECHA_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoFecha_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEUTILIZADONRO_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoNro_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEUTILIZADOESTADO_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoEstado_Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEUTILIZADOSINCRONIZADO_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( chkCAEUtilizadoSincronizado.Enabled, 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "CAEUTILIZADOTERMINAL_"+sGXsfl_150_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( edtCAEUtilizadoTerminal_Enabled, 5, 0, ".", "")));
          // This closes the grouping of hidden fields for the row before it is added to the
          // container.
          context.httpAjaxContext.ajax_sending_grid_row(null);
