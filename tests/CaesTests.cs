@@ -19,16 +19,16 @@ public class Host : IDisposable
 
    public Host( )
    {
-      TcpListener a = new TcpListener( IPAddress.Loopback, 0), b = new TcpListener( IPAddress.Loopback, 0) ;
-      a.Start( ) ;
-      b.Start( ) ;
-      url = "http://127.0.0.1:" + ((IPEndPoint)a.LocalEndpoint).Port + "/" ;
+      TcpListener web = new TcpListener( IPAddress.Loopback, 0), fcgi = new TcpListener( IPAddress.Loopback, 0) ;
+      web.Start( ) ;
+      fcgi.Start( ) ;
+      url = "http://127.0.0.1:" + ((IPEndPoint)web.LocalEndpoint).Port + "/" ;
       ProcessStartInfo info = new ProcessStartInfo( Path.Combine( root, "start")) { UseShellExecute = false } ;
-      info.EnvironmentVariables["PORT"] = ((IPEndPoint)a.LocalEndpoint).Port.ToString( ) ;
-      info.EnvironmentVariables["FCGI_PORT"] = ((IPEndPoint)b.LocalEndpoint).Port.ToString( ) ;
+      info.EnvironmentVariables["PORT"] = ((IPEndPoint)web.LocalEndpoint).Port.ToString( ) ;
+      info.EnvironmentVariables["FCGI_PORT"] = ((IPEndPoint)fcgi.LocalEndpoint).Port.ToString( ) ;
       info.EnvironmentVariables["CAES_DB"] = db ;
-      a.Stop( ) ;
-      b.Stop( ) ;
+      web.Stop( ) ;
+      fcgi.Stop( ) ;
       start = Process.Start( info) ;
       for ( int i = 0 ; ; i++ )
       {
